@@ -413,6 +413,7 @@ namespace 簡単画像編集君
             checkBox3.TabIndex = 50;
             checkBox3.Text = "強";
             checkBox3.UseVisualStyleBackColor = true;
+            checkBox3.CheckedChanged += checkBox3_CheckedChanged;
             // 
             // checkBox2
             // 
@@ -423,6 +424,7 @@ namespace 簡単画像編集君
             checkBox2.TabIndex = 49;
             checkBox2.Text = "中";
             checkBox2.UseVisualStyleBackColor = true;
+            checkBox2.CheckedChanged += checkBox2_CheckedChanged;
             // 
             // checkBox1
             // 
@@ -433,6 +435,7 @@ namespace 簡単画像編集君
             checkBox1.TabIndex = 48;
             checkBox1.Text = "弱";
             checkBox1.UseVisualStyleBackColor = true;
+            checkBox1.CheckedChanged += checkBox1_CheckedChanged;
             // 
             // checkBox9
             // 

@@ -141,6 +141,19 @@ public class Form1Tests : IDisposable
     }
 
     [Fact]
+    public void OnlyOneStrengthAndOneColourStayTicked()
+    {
+        Get<CheckBox>("checkBox1").Checked = true;
+        Get<CheckBox>("checkBox3").Checked = true;
+        Assert.False(Get<CheckBox>("checkBox1").Checked);
+        Assert.True(Get<CheckBox>("checkBox3").Checked);
+
+        Get<CheckBox>("checkBox6").Checked = true;
+        Get<CheckBox>("checkBox7").Checked = true;
+        Assert.False(Get<CheckBox>("checkBox6").Checked);
+    }
+
+    [Fact]
     public void CropMakesTheBoxTheCanvas()
     {
         var picture = Picture(100, 100, Color.White);
