@@ -231,7 +231,7 @@ namespace 簡単画像編集君
                         Graphics ba = Graphics.FromImage(rd);
                         TextRenderer.DrawText(ba, inp, fn, new Point(0, 0), Color.Black);
                         Size s = TextRenderer.MeasureText(ba, inp, fn);
-                        Bitmap bj = new Bitmap(s.Width, s.Height);
+                        Bitmap bj = new Bitmap(Math.Max(s.Width, 1), Math.Max(s.Height, 1));
                         Graphics bk = Graphics.FromImage(bj);
 
 
@@ -366,7 +366,7 @@ namespace 簡単画像編集君
             }
             else if (h == 3)
             {
-                if (sx != 0 && sy != 0)
+                if (sx != 0 && sy != 0 && sx != e.X && sy != e.Y)
                 {
                     int ex, ey;
                     int cx = 0;
@@ -501,7 +501,7 @@ namespace 簡単画像編集君
                         {
                             b--;
                             c--;
-                            td = b;
+                            td = a.Width * c / a.Height;
                             nd = c;
                         }
                         while (cy < c);
@@ -537,7 +537,7 @@ namespace 簡単画像編集君
                             b--;
                             c--;
                             td = b;
-                            nd = c;
+                            nd = a.Height * b / a.Width;
                         }
                         while (b > cx);
 
@@ -638,7 +638,7 @@ namespace 簡単画像編集君
             }
             else if (h == 8)
             {
-                if (sx != 0 && sy != 0)
+                if (sx != 0 && sy != 0 && sx != e.X && sy != e.Y)
                 {
                     int ex, ey;
                     int cx = 0;
@@ -960,7 +960,7 @@ namespace 簡単画像編集君
         {
             if(openFileDialog1.ShowDialog() == DialogResult.OK)
             {
-                Bitmap h = new Bitmap(openFileDialog1.FileName);
+                Bitmap h = new Bitmap(new System.IO.MemoryStream(System.IO.File.ReadAllBytes(openFileDialog1.FileName)));
                 pictureBox1.Image = h;
             }
         }

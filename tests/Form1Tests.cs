@@ -15,10 +15,11 @@ public class Form1Tests : IDisposable
 
     readonly Form1 form = new Form1();
     readonly List<string> messages = new List<string>();
-    readonly string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+    readonly string folder = Path.Combine(Path.GetTempPath(), "Form1Tests");
 
     public Form1Tests()
     {
+        if (Directory.Exists(folder)) Directory.Delete(folder, true);
         Directory.CreateDirectory(folder);
         form.Show();
     }
@@ -117,13 +118,18 @@ public class Form1Tests : IDisposable
     }
 
     [Fact]
-    public void TextInABoxWithNoHeightIsRefused()
+    public void TextInABoxWithNoHeightIsRefusedAndEmptyTextDrawsNothing()
     {
         Canvas.Image = Picture(100, 60, Color.White);
         Get<TextBox>("textBox1").Text = "A";
         Click("button1", Ok);
         Drag(10, 20, 90, 20, Ok);
         Assert.Equal("文字を入れたい範囲を正しく指定してください", messages.Last());
+
+        Get<TextBox>("textBox1").Text = "";
+        Click("button1", Ok);
+        Drag(10, 10, 90, 50);
+        Same(Color.White, Image.GetPixel(50, 30));
     }
 
     [Fact]
@@ -160,6 +166,7 @@ public class Form1Tests : IDisposable
         picture.SetPixel(30, 40, Color.Red);
         Canvas.Image = picture;
         Click("button8", Ok);
+        ClickAt(60, 50);
         Drag(60, 50, 20, 30);
         Assert.Equal(new Size(40, 20), Image.Size);
         Same(Color.Red, Image.GetPixel(10, 10));
@@ -178,7 +185,7 @@ public class Form1Tests : IDisposable
     }
 
     [Fact]
-    public void InsertKeepingTheAspectGrowsTheImageUntilTheBoxWidth()
+    public void InsertKeepingTheAspectGrowsOrShrinksTheImageToTheBox()
     {
         Canvas.Image = Picture(100, 100, Color.White);
         Get<CheckBox>("checkBox8").Checked = true;
@@ -186,6 +193,16 @@ public class Form1Tests : IDisposable
         Drag(20, 20, 50, 80);
         Same(Color.Red, Image.GetPixel(40, 40));
         Same(Color.White, Image.GetPixel(30, 60));
+
+        Click("button10", Ok, FileAnswer("openFileDialog1", SavedPicture(Color.Red, 40, 10)), Ok);
+        Drag(60, 20, 80, 80);
+        Same(Color.Red, Image.GetPixel(70, 22));
+        Same(Color.White, Image.GetPixel(70, 27));
+
+        Click("button10", Ok, FileAnswer("openFileDialog1", SavedPicture(Color.Blue, 10, 40)), Ok);
+        Drag(20, 60, 80, 80);
+        Same(Color.Blue, Image.GetPixel(22, 70));
+        Same(Color.White, Image.GetPixel(27, 70));
     }
 
     [Fact]
@@ -195,10 +212,10 @@ public class Form1Tests : IDisposable
         using (var g = Graphics.FromImage(picture)) g.FillRectangle(Brushes.Red, 10, 10, 10, 10);
         Canvas.Image = picture;
         Click("button6", Ok);
+        ClickAt(10, 10);
         Drag(10, 10, 20, 20, Ok);
         Assert.Equal("次に画像を貼り付けたい場所を選択してください", messages.Last());
-        Mouse("OnMouseDown", 50, 50);
-        Mouse("OnMouseUp", 50, 50);
+        ClickAt(50, 50);
         Same(Color.Red, Image.GetPixel(59, 59));
         Same(Color.White, Image.GetPixel(61, 61));
 
@@ -268,12 +285,15 @@ public class Form1Tests : IDisposable
     {
         var queue = new Queue<Action<Form>>(answers);
         var seen = new HashSet<Form> { form };
+        var shown = new HashSet<Form>();
         var timer = new Timer { Interval = 50 };
         timer.Tick += (s, e) =>
         {
             foreach (Form open in new ArrayList(Application.OpenForms))
             {
-                if (!open.Visible || !seen.Add(open)) continue;
+                // answered on the second tick that finds it shown, once its modal loop runs
+                if (!open.Visible || seen.Contains(open) || shown.Add(open)) continue;
+                seen.Add(open);
                 var text = open.GetType().GetField("msgbox_text", Private)?.GetValue(open);
                 if (text != null) messages.Add((string)text);
                 (queue.Count > 0 ? queue.Dequeue() : Ok)(open);
@@ -307,6 +327,12 @@ public class Form1Tests : IDisposable
     void Mouse(string on, int x, int y) =>
         typeof(Control).GetMethod(on, Private).Invoke(Canvas, new object[] { new MouseEventArgs(MouseButtons.Left, 1, x, y, 0) });
 
+    void ClickAt(int x, int y)
+    {
+        Mouse("OnMouseDown", x, y);
+        Mouse("OnMouseUp", x, y);
+    }
+
     void Drag(int x1, int y1, int x2, int y2, params Action<Form>[] answers) => Answering(() =>
     {
         Mouse("OnMouseDown", x1, y1);
@@ -321,10 +347,10 @@ public class Form1Tests : IDisposable
         return picture;
     }
 
-    string SavedPicture(Color color)
+    string SavedPicture(Color color, int width = 10, int height = 10)
     {
         var path = Path.Combine(folder, "in.png");
-        Picture(10, 10, color).Save(path, System.Drawing.Imaging.ImageFormat.Png);
+        Picture(width, height, color).Save(path, System.Drawing.Imaging.ImageFormat.Png);
         return path;
     }
 
