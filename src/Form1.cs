@@ -506,8 +506,8 @@ namespace 簡単画像編集君
                         }
                         while (cy < c);
                         Bitmap q = new Bitmap(pictureBox1.Image);
-                        Graphics i = Graphics.FromImage(q);
-                        i.DrawImage(a, sx, sy, td, nd);
+                        Graphics gr = Graphics.FromImage(q);
+                        gr.DrawImage(a, sx, sy, td, nd);
                         pictureBox1.Image = q;
                         h = 0;
 
@@ -524,8 +524,8 @@ namespace 簡単画像編集君
                         }
                         while (cx != b && cy != c);
                         Bitmap q = new Bitmap(pictureBox1.Image);
-                        Graphics j = Graphics.FromImage(q);
-                        j.DrawImage(a, sx, sy, td, nd);
+                        Graphics gr = Graphics.FromImage(q);
+                        gr.DrawImage(a, sx, sy, td, nd);
                         pictureBox1.Image = q;
                         h = 0;
                     }
@@ -542,8 +542,8 @@ namespace 簡単画像編集君
                         while (b > cx);
 
                         Bitmap q = new Bitmap(pictureBox1.Image);
-                        Graphics k = Graphics.FromImage(q);
-                        k.DrawImage(a, sx, sy, td, nd);
+                        Graphics gr = Graphics.FromImage(q);
+                        gr.DrawImage(a, sx, sy, td, nd);
                         pictureBox1.Image = q;
                         h = 0;
 
@@ -942,16 +942,16 @@ namespace 簡単画像編集君
                 saveFileDialog1.FileName = "名前を付けて保存";
                 if (saveFileDialog1.ShowDialog() == DialogResult.OK)
                 {
-                    Bitmap h = new Bitmap(pictureBox1.Image);
+                    Bitmap bm = new Bitmap(pictureBox1.Image);
                     if (saveFileDialog1.FilterIndex == 1)
                     {
-                        h.Save(saveFileDialog1.FileName, System.Drawing.Imaging.ImageFormat.Jpeg);
+                        bm.Save(saveFileDialog1.FileName, System.Drawing.Imaging.ImageFormat.Jpeg);
                     }
                     else
                     {
-                        h.Save(saveFileDialog1.FileName, System.Drawing.Imaging.ImageFormat.Png);
+                        bm.Save(saveFileDialog1.FileName, System.Drawing.Imaging.ImageFormat.Png);
                     }
-                    h.Dispose();
+                    bm.Dispose();
                 }
             }
         }
@@ -960,8 +960,8 @@ namespace 簡単画像編集君
         {
             if(openFileDialog1.ShowDialog() == DialogResult.OK)
             {
-                Bitmap h = new Bitmap(new System.IO.MemoryStream(System.IO.File.ReadAllBytes(openFileDialog1.FileName)));
-                pictureBox1.Image = h;
+                Bitmap bm = new Bitmap(new System.IO.MemoryStream(System.IO.File.ReadAllBytes(openFileDialog1.FileName)));
+                pictureBox1.Image = bm;
             }
         }
 
