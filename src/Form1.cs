@@ -48,7 +48,6 @@ namespace 簡単画像編集君
 
         private void button1_Click(object sender, EventArgs e)
         {
-            h = 0;
             h = 1;
             MessageBox.Show("文字を追加したい場所をドラックして指定してください。");
         }
@@ -72,17 +71,14 @@ namespace 簡単画像編集君
                 {
                     Bitmap c = new Bitmap(pictureBox1.Image);
                     pictureBox2.Image = c;
-                    sx = 0; sy = 0;
                     sx =e.X;sy= e.Y;
                 }
                 else if (h == 2)
                 {
-                    sx = 0; sy = 0;
                     sx = e.X; sy = e.Y;
                 }
                 else if (h == 3)
                 {
-                    sx = 0; sy = 0;
                     sx = e.X; sy = e.Y;
                 }
                 else if (h == 5)
@@ -101,24 +97,20 @@ namespace 簡単画像編集君
 
                     movex = e.X;
                     movey = e.Y;
-                    sx = 0; sy = 0;
                     sx = e.X; sy = e.Y;
                 }
                 else if (h == 6)
                 {
-                    sx = 0; sy = 0;
                     sx = e.X; sy = e.Y;
                 }
                 else if (h == 8)
                 {
-                    sx = 0; sy = 0;
                     sx = e.X; sy = e.Y;
                 }
                 else if (h == 9)
                 {
                     if (checkBox9.Checked == true)
                     {
-                        sx = 0; sy = 0;
                         sx = e.X; sy = e.Y;
                         pictureBox3.Location = new System.Drawing.Point(sx, sy);
                         movex = e.X;
@@ -316,8 +308,8 @@ namespace 簡単画像編集君
                     int cx = 0;
                     int cy = 0;
                     ex = e.X; ey = e.Y;
-                    Bitmap b = new Bitmap(@pictureBox1.Image);
-                    Bitmap b3 = new Bitmap(@pictureBox1.Image);
+                    Bitmap b = new Bitmap(pictureBox1.Image);
+                    Bitmap b3 = new Bitmap(pictureBox1.Image);
                     pictureBox2.Image = b3;
                     Graphics g = Graphics.FromImage(b);
 
@@ -372,8 +364,8 @@ namespace 簡単画像編集君
                     int cx = 0;
                     int cy = 0;
                     ex = e.X; ey = e.Y;
-                    Bitmap b = new Bitmap(@pictureBox1.Image);
-                    Bitmap b3 = new Bitmap(@pictureBox1.Image);
+                    Bitmap b = new Bitmap(pictureBox1.Image);
+                    Bitmap b3 = new Bitmap(pictureBox1.Image);
                     pictureBox2.Image = b3;
 
                     if (sx > ex)
@@ -489,8 +481,6 @@ namespace 簡単画像編集君
                         Graphics gr = Graphics.FromImage(q);
                         gr.DrawImage(a, sx, sy, td, nd);
                         pictureBox1.Image = q;
-                        h = 0;
-
                         h = 0;
 
                     }
